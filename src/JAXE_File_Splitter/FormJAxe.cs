@@ -99,7 +99,6 @@ namespace JAXEFileSplitter
             double dblDurationToSplit;
             if (!string.IsNullOrEmpty(textBoxDuration.Text))
             {
-                dblDurationToSplit = 0;
                 if (intOption == 1)
                     dblDurationToSplit = Convert.ToDouble(textBoxDuration.Text) * 60;
                 else

@@ -9,7 +9,7 @@ using Xunit;
 namespace JAXEFileSplitter.Tests
 {
     /// <summary>
-    /// Runs the window's jobs through FormJAxe's own handlers.
+    /// Runs the window's splits and menu items through FormJAxe's own handlers.
     /// </summary>
     public class FormJAxeTests : IDisposable
     {
